@@ -166,12 +166,12 @@ namespace Obvotor.SDKMS.Model
             return 
                 (
                     this.Or == other.Or ||
-                    this.Or != null &&
+                    this.Or != null && other.Or != null &&
                     this.Or.SequenceEqual(other.Or)
                 ) && 
                 (
                     this.Concat == other.Concat ||
-                    this.Concat != null &&
+                    this.Concat != null && other.Concat != null &&
                     this.Concat.SequenceEqual(other.Concat)
                 ) && 
                 (

@@ -1,0 +1,35 @@
+using Newtonsoft.Json;
+using Obvotor.SDKMS.Model;
+using Xunit;
+
+namespace Obvotor.SDKMS.Test
+{
+    /// <summary>
+    /// The FPE format job: a compound part written to JSON and read back
+    /// </summary>
+    public class FpeTest
+    {
+        [Fact]
+        public void CompoundPartRoundTripsThroughJson()
+        {
+            var part = new FpeCompoundPart(Constraints: new FpeConstraints(LuhnCheck: true, NumGt: 5), MinLength: 3);
+
+            var json = part.ToJson();
+
+            Assert.Contains("\"min_length\": 3", json);
+            Assert.Contains("\"luhn_check\": true", json);
+            Assert.DoesNotContain("max_length", json);
+            Assert.DoesNotContain("\"or\"", json);
+            Assert.Equal(part, JsonConvert.DeserializeObject<FpeCompoundPart>(json));
+        }
+
+        [Fact]
+        public void PartWithOrDiffersFromPartWithout()
+        {
+            var withOr = new FpeCompoundPart(Or: new System.Collections.Generic.List<FpeDataPart> { new FpeDataPart() });
+
+            Assert.False(withOr.Equals(new FpeCompoundPart()));
+            Assert.False(new FpeCompoundPart().Equals(withOr));
+        }
+    }
+}
