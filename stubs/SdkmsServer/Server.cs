@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Microsoft.AspNetCore.Builder;
@@ -78,7 +79,95 @@ namespace SdkmsServer
                     return accounts.Remove(id) ? Results.NoContent() : NotFound("account", id);
             });
 
+            var apps = new Dictionary<string, App>();
+            long clock = 0;
+            app.MapPost("/apps", (App body) =>
+            {
+                lock (gate)
+                {
+                    body.AppId = Guid.NewGuid().ToString();
+                    body.Secret = NewSecret();
+                    body.Created = body.Modified = ++clock;
+                    apps[body.AppId] = body;
+                    return Results.Json(body, statusCode: 201);
+                }
+            });
+            app.MapGet("/apps", (string group_id, string sort, string start, int? limit, int? offset) =>
+            {
+                var order = (sort ?? "CREATED").ToUpperInvariant().Split(':');
+                Func<App, object> key = order[0] switch
+                {
+                    "ID" => a => a.AppId,
+                    "NAME" => a => a.Name,
+                    "CREATED" => a => a.Created,
+                    "MODIFIED_AT" => a => a.Modified,
+                    _ => null
+                };
+                if (key == null || order.Length > 2 || order.Length == 2 && order[1] != "ASC" && order[1] != "DESC")
+                    return Error(400, "Unknown sort " + sort);
+                lock (gate)
+                {
+                    var list = apps.Values.Where(a => group_id == null || a.Groups != null && a.Groups.Contains(group_id));
+                    list = order.Length == 2 && order[1] == "DESC" ? list.OrderByDescending(key) : list.OrderBy(key);
+                    if (start != null)
+                        list = list.SkipWhile(a => a.AppId != start);
+                    list = list.Skip(offset ?? 0);
+                    return Results.Ok((limit == null ? list : list.Take(limit.Value)).ToList());
+                }
+            });
+            app.MapGet("/apps/{id}", (string id) =>
+            {
+                lock (gate)
+                    return apps.TryGetValue(id, out var found) ? Results.Ok(found) : NotFound("app", id);
+            });
+            app.MapPatch("/apps/{id}", (string id, App body) =>
+            {
+                lock (gate)
+                {
+                    if (!apps.TryGetValue(id, out var found))
+                        return NotFound("app", id);
+                    found.Name = body.Name ?? found.Name;
+                    found.Description = body.Description ?? found.Description;
+                    found.Groups = body.Groups ?? found.Groups;
+                    found.Modified = ++clock;
+                    return Results.Ok(found);
+                }
+            });
+            app.MapDelete("/apps/{id}", (string id) =>
+            {
+                lock (gate)
+                    return apps.Remove(id) ? Results.NoContent() : NotFound("app", id);
+            });
+            app.MapGet("/apps/{id}/credential", (string id) =>
+            {
+                lock (gate)
+                    return apps.TryGetValue(id, out var found) ? Results.Ok(new { app_id = id, credential = found.Secret }) : NotFound("app", id);
+            });
+            app.MapPost("/apps/{id}/reset_secret", (string id) =>
+            {
+                lock (gate)
+                {
+                    if (!apps.TryGetValue(id, out var found))
+                        return NotFound("app", id);
+                    found.Secret = NewSecret();
+                    found.Modified = ++clock;
+                    return Results.Ok(found);
+                }
+            });
+            // The principal: the app whose current secret the request carries as its Bearer token.
+            Func<HttpRequest, string> principal = request =>
+            {
+                var token = request.Headers.Authorization.ToString();
+                lock (gate)
+                    return apps.Values.FirstOrDefault(a => token == "Bearer " + a.Secret)?.AppId;
+            };
+
             return app;
+        }
+
+        private static string NewSecret()
+        {
+            return Convert.ToBase64String(RandomNumberGenerator.GetBytes(24));
         }
 
         private static IResult NotFound(string kind, string id)
@@ -100,5 +189,19 @@ namespace SdkmsServer
         public string AcctId { get; set; }
         public string Name { get; set; }
         public string Description { get; set; }
+    }
+
+    /// <summary>
+    /// An app, also read as the body that creates or updates one
+    /// </summary>
+    public class App
+    {
+        public string AppId { get; set; }
+        public string Name { get; set; }
+        public string Description { get; set; }
+        public List<string> Groups { get; set; }
+        [JsonIgnore] public string Secret { get; set; }
+        [JsonIgnore] public long Created { get; set; }
+        [JsonIgnore] public long Modified { get; set; }
     }
 }
