@@ -4,7 +4,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Security.Cryptography;
+using System.Text;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Microsoft.AspNetCore.Builder;
@@ -162,6 +164,90 @@ namespace SdkmsServer
                     return apps.Values.FirstOrDefault(a => token == "Bearer " + a.Secret)?.AppId;
             };
 
+            var requests = new Dictionary<string, ApprovalRequest>();
+            app.MapPost("/approval_requests", (ApprovalRequest body, HttpRequest request) =>
+            {
+                var segments = (body.Operation ?? "").Split('/', StringSplitOptions.RemoveEmptyEntries);
+                body.RequestId = Guid.NewGuid().ToString();
+                body.Requester = principal(request);
+                body.Subject = segments.Length > 1 ? segments[1] : null;
+                body.Reviewers = new List<string>();
+                body.Status = "PENDING";
+                lock (gate)
+                    requests[body.RequestId] = body;
+                return Results.Json(body, statusCode: 201);
+            });
+            app.MapGet("/approval_requests", (string requester, string reviewer, string subject, string status) =>
+            {
+                lock (gate)
+                    return Results.Ok(requests.Values.Where(r => (requester == null || r.Requester == requester) && (reviewer == null || r.Reviewers.Contains(reviewer))
+                        && (subject == null || r.Subject == subject) && (status == null || r.Status == status)).ToList());
+            });
+            app.MapGet("/approval_requests/{id}", (string id) =>
+            {
+                lock (gate)
+                    return requests.TryGetValue(id, out var found) ? Results.Ok(found) : NotFound("approval request", id);
+            });
+            app.MapDelete("/approval_requests/{id}", (string id) =>
+            {
+                lock (gate)
+                    return requests.Remove(id) ? Results.NoContent() : NotFound("approval request", id);
+            });
+            // Approve and deny take a pending request only, and add the caller to its reviewers.
+            Func<string, HttpRequest, (ApprovalRequest, IResult)> review = (id, request) =>
+            {
+                lock (gate)
+                {
+                    if (!requests.TryGetValue(id, out var found))
+                        return (null, NotFound("approval request", id));
+                    if (found.Status != "PENDING")
+                        return (null, Error(409, "Approval request " + id + " is " + found.Status));
+                    var reviewer = principal(request);
+                    if (reviewer != null)
+                        found.Reviewers.Add(reviewer);
+                    return (found, null);
+                }
+            };
+            app.MapPost("/approval_requests/{id}/approve", async (string id, HttpRequest request) =>
+            {
+                var (found, refusal) = review(id, request);
+                if (found == null)
+                    return refusal;
+                using var client = new HttpClient();
+                var message = new HttpRequestMessage(new HttpMethod(found.Method), request.Scheme + "://" + request.Host + found.Operation);
+                if (found.Body != null)
+                    message.Content = new StringContent(found.Body.Value.GetRawText(), Encoding.UTF8, "application/json");
+                var answer = await client.SendAsync(message);
+                var content = await answer.Content.ReadAsStringAsync();
+                lock (gate)
+                {
+                    found.Result = new ApprovableResult { Status = (int) answer.StatusCode, Body = content.Length == 0 ? null : JsonDocument.Parse(content).RootElement };
+                    found.Status = "APPROVED";
+                }
+                return Results.NoContent();
+            });
+            app.MapPost("/approval_requests/{id}/deny", (string id, HttpRequest request) =>
+            {
+                var (found, refusal) = review(id, request);
+                if (found == null)
+                    return refusal;
+                lock (gate)
+                {
+                    found.Result = new ApprovableResult { Status = 403 };
+                    found.Status = "DENIED";
+                }
+                return Results.NoContent();
+            });
+            app.MapGet("/approval_requests/{id}/result", (string id) =>
+            {
+                lock (gate)
+                {
+                    if (!requests.TryGetValue(id, out var found))
+                        return NotFound("approval request", id);
+                    return found.Result == null ? Error(409, "Approval request " + id + " is " + found.Status) : Results.Ok(found.Result);
+                }
+            });
+
             return app;
         }
 
@@ -203,5 +289,31 @@ namespace SdkmsServer
         [JsonIgnore] public string Secret { get; set; }
         [JsonIgnore] public long Created { get; set; }
         [JsonIgnore] public long Modified { get; set; }
+    }
+
+    /// <summary>
+    /// An approval request, also read as the body that creates one
+    /// </summary>
+    public class ApprovalRequest
+    {
+        public string RequestId { get; set; }
+        public string Requester { get; set; }
+        public string Subject { get; set; }
+        public List<string> Reviewers { get; set; }
+        public string Method { get; set; }
+        public string Operation { get; set; }
+        public JsonElement? Body { get; set; }
+        public string Description { get; set; }
+        public string Status { get; set; }
+        [JsonIgnore] public ApprovableResult Result { get; set; }
+    }
+
+    /// <summary>
+    /// The answer kept for an approved or denied request
+    /// </summary>
+    public class ApprovableResult
+    {
+        public int Status { get; set; }
+        public JsonElement? Body { get; set; }
     }
 }
