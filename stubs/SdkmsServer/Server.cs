@@ -3,6 +3,7 @@
 // run against it.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Security.Cryptography;
@@ -11,7 +12,9 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Microsoft.AspNetCore.Http.Json;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Options;
 
 namespace SdkmsServer
 {
@@ -248,6 +251,32 @@ namespace SdkmsServer
                 }
             });
 
+            var json = app.Services.GetRequiredService<IOptions<JsonOptions>>().Value.SerializerOptions;
+            var keys = JsonSerializer.Deserialize<List<Key>>(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "keys.json")), json).ToDictionary(k => k.Kid);
+            // The AWS key states: each route moves a key from one of the given states to the next.
+            void MapKeyRoute(string action, string[] from, string to, Action<Key, ScheduleDeletionRequest> change)
+            {
+                app.MapPost("/keys/{id}/" + action, async (string id, HttpRequest request) =>
+                {
+                    var body = request.HasJsonContentType() ? await request.ReadFromJsonAsync<ScheduleDeletionRequest>() : null;
+                    lock (gate)
+                    {
+                        if (!keys.TryGetValue(id, out var key))
+                            return NotFound("key", id);
+                        if (!from.Contains(key.State))
+                            return Error(409, "Key " + id + " is " + key.State);
+                        key.State = to;
+                        change(key, body);
+                        return Results.Ok(key);
+                    }
+                });
+            }
+            MapKeyRoute("schedule_deletion", new[] { "Enabled", "Disabled", "PendingImport" }, "PendingDeletion",
+                (key, body) => key.DeletionDate = DateOnly.FromDateTime(DateTime.UtcNow).AddDays(body?.PendingWindowInDays ?? 30));
+            MapKeyRoute("cancel_deletion", new[] { "PendingDeletion" }, "Disabled", (key, body) => key.DeletionDate = null);
+            MapKeyRoute("delete_key_material", new[] { "Enabled", "Disabled" }, "PendingImport", (key, body) => { });
+            MapKeyRoute("restore", new[] { "PendingImport" }, "Enabled", (key, body) => { });
+
             return app;
         }
 
@@ -315,5 +344,24 @@ namespace SdkmsServer
     {
         public int Status { get; set; }
         public JsonElement? Body { get; set; }
+    }
+
+    /// <summary>
+    /// A key held in AWS
+    /// </summary>
+    public class Key
+    {
+        public string Kid { get; set; }
+        public string Name { get; set; }
+        public string State { get; set; }
+        public DateOnly? DeletionDate { get; set; }
+    }
+
+    /// <summary>
+    /// The body of schedule_deletion
+    /// </summary>
+    public class ScheduleDeletionRequest
+    {
+        public int? PendingWindowInDays { get; set; }
     }
 }
