@@ -32,7 +32,7 @@ namespace SdkmsServer
         }
 
         /// <summary>
-        /// Builds the stand-in with its routes and an empty store
+        /// Builds the stand-in with its routes, an empty store and the keys of keys.json
         /// </summary>
         /// <param name="args">Command-line arguments, such as --urls</param>
         /// <returns>The application, not yet started</returns>
