@@ -226,12 +226,13 @@ namespace Obvotor.SDKMS.Model
             {
                 // Seed 41 and multiplier 59 fold the members in declaration order. Null members
                 // are skipped rather than hashed as zero. With only MinLength = 3 set, the result
-                // is 41 * 59 + 3 = 2422. Reordering these steps changes every hash value.
+                // is 41 * 59 + 3 = 2422. The lists fold in their elements the same way, so lists
+                // with equal elements hash alike. Reordering these steps changes every hash value.
                 int hash = 41;
                 if (this.Or != null)
-                    hash = hash * 59 + this.Or.GetHashCode();
+                    hash = hash * 59 + this.Or.Aggregate(41, (h, p) => h * 59 + (p?.GetHashCode() ?? 0));
                 if (this.Concat != null)
-                    hash = hash * 59 + this.Concat.GetHashCode();
+                    hash = hash * 59 + this.Concat.Aggregate(41, (h, p) => h * 59 + (p?.GetHashCode() ?? 0));
                 if (this.Multiple != null)
                     hash = hash * 59 + this.Multiple.GetHashCode();
                 if (this.MinRepetitions != null)

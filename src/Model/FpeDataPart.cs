@@ -71,7 +71,7 @@ namespace Obvotor.SDKMS.Model
             if (other == null)
                 return false;
 
-            return false;
+            return true;
         }
 
         /// <summary>

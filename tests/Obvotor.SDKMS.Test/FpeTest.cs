@@ -31,5 +31,15 @@ namespace Obvotor.SDKMS.Test
             Assert.False(withOr.Equals(new FpeCompoundPart()));
             Assert.False(new FpeCompoundPart().Equals(withOr));
         }
+
+        [Fact]
+        public void PartsWithEqualListsAreEqualAndHashAlike()
+        {
+            var part = new FpeCompoundPart(Or: new System.Collections.Generic.List<FpeDataPart> { new FpeDataPart() });
+            var same = new FpeCompoundPart(Or: new System.Collections.Generic.List<FpeDataPart> { new FpeDataPart() });
+
+            Assert.Contains(same, new System.Collections.Generic.HashSet<FpeCompoundPart> { part });
+            Assert.Equal(new FpeConstraintsApplicabilitySubparts(), new FpeConstraintsApplicabilitySubparts());
+        }
     }
 }
