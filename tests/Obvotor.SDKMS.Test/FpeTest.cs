@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Newtonsoft.Json;
 using Obvotor.SDKMS.Model;
 using Xunit;
@@ -26,7 +27,7 @@ namespace Obvotor.SDKMS.Test
         [Fact]
         public void PartWithOrDiffersFromPartWithout()
         {
-            var withOr = new FpeCompoundPart(Or: new System.Collections.Generic.List<FpeDataPart> { new FpeDataPart() });
+            var withOr = new FpeCompoundPart(Or: new List<FpeDataPart> { new FpeDataPart() });
 
             Assert.False(withOr.Equals(new FpeCompoundPart()));
             Assert.False(new FpeCompoundPart().Equals(withOr));
@@ -35,10 +36,10 @@ namespace Obvotor.SDKMS.Test
         [Fact]
         public void PartsWithEqualListsAreEqualAndHashAlike()
         {
-            var part = new FpeCompoundPart(Or: new System.Collections.Generic.List<FpeDataPart> { new FpeDataPart() });
-            var same = new FpeCompoundPart(Or: new System.Collections.Generic.List<FpeDataPart> { new FpeDataPart() });
+            var part = new FpeCompoundPart(Or: new List<FpeDataPart> { new FpeDataPart() });
+            var same = new FpeCompoundPart(Or: new List<FpeDataPart> { new FpeDataPart() });
 
-            Assert.Contains(same, new System.Collections.Generic.HashSet<FpeCompoundPart> { part });
+            Assert.Contains(same, new HashSet<FpeCompoundPart> { part });
             Assert.Equal(new FpeConstraintsApplicabilitySubparts(), new FpeConstraintsApplicabilitySubparts());
         }
     }
